@@ -7,7 +7,7 @@ public class reklamim : MonoBehaviour {
 
 	public void reklam ()
 	{
-		Application.OpenURL("www.studio.example");
+		Application.OpenURL("https://www.studio.example");
 	}
 
 	public void gizle ()

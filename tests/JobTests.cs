@@ -43,7 +43,7 @@ public class JobTests {
 
 	[Fact]
 	public void AdButtonOpensTheStudioPage () {
-		Assert.Equal ("OpenURL: www.studio.example", Output (scene.ads.reklam).Trim ());
+		Assert.Equal ("OpenURL: https://www.studio.example", Output (scene.ads.reklam).Trim ());
 	}
 
 	[Fact]
