@@ -19,7 +19,7 @@ public class SaatManager : MonoBehaviour {
     {
 
 
-        SaniyeArttir ();
+        SaatAyarla ();
     }
 
     System.DateTime Saatbilgisial(){
@@ -42,7 +42,7 @@ public class SaatManager : MonoBehaviour {
         SaniyeGostergeci.rotation = Quaternion.Euler(new Vector3(0f,0f,-(saat.Second * 6)));
     }
 
-    void SaniyeArttir(){
+    void SaatAyarla(){
 
         // One read per frame keeps all three hands on the same instant.
         saat = Saatbilgisial();
